@@ -1,11 +1,7 @@
 // Does the Unity engine's part: builds the scene, feeds each argument to Input as one frame and calls the scripts' Update.
 using UnityEngine;
-var rig = new Transform();
-Camera.main = new Camera();
-var cam = Camera.main.transform;
-cam.parent = rig;
-cam.localPosition = new(0, 10, 0);
-cam.forward = new(0, -0.6f, 0.8f);
+var cam = new Transform { parent = new(), localPosition = new(0, 10, 0), forward = new(0, -0.6f, 0.8f) };
+Camera.main = new() { transform = cam };
 var gesture = new Gesture { transform = cam, dragMin = new(-10, -10), dragMax = new(10, 10), zoomMin = 2, zoomMax = 20 };
 var update = typeof(Gesture).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 var exit = new Exit();
